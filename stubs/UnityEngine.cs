@@ -1,0 +1,23 @@
+// Plain stand-in for Unity, with only what src/ calls: Application prints what it is asked.
+namespace UnityEngine
+{
+ public class MonoBehaviour
+ {
+ }
+
+ public static class Application
+ {
+  public static void LoadLevel(string name)
+  {
+   System.Console.WriteLine("LoadLevel " + name);
+  }
+  public static void Quit()
+  {
+   System.Console.WriteLine("Quit");
+  }
+  public static void OpenURL(string url)
+  {
+   System.Console.WriteLine("OpenURL " + url);
+  }
+ }
+}
